@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Models.Xml.Elements
+{
+  /// <summary>
+  /// Operator defaults to "1", the same default the builder methods use.
+  /// </summary>
+  [XmlRoot("beginFiscalReceipt")]
+  public sealed class BeginFiscalReceipt
+  {
+    [XmlAttribute("operator")]
+    public string Operator { get; set; } = "1";
+  }
+}
