@@ -1,6 +1,7 @@
 using Brarovo.Front.Api.Data.Device.Tasks;
 using Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Resources;
 using Brarovo.Front.Api.Exceptions;
+using Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Service.Project.Logger;
 
 namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Extension
 {

@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Extension;
+using Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Service.Project.Logger;
 
 namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Models.Xml.Responses
 {
