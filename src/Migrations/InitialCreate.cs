@@ -18,28 +18,27 @@ namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false),
-                        Parameter1 = c.String(maxLength: 4000),
-                        Parameter2 = c.String(maxLength: 4000),
-                        Parameter3 = c.String(maxLength: 4000),
-                        Parameter4 = c.String(maxLength: 4000),
-                        Parameter5 = c.String(maxLength: 4000),
-                        Parameter6 = c.String(maxLength: 4000),
-                        Parameter7 = c.String(maxLength: 4000),
-                        Parameter8 = c.String(maxLength: 4000),
-                        Parameter9 = c.String(maxLength: 4000),
+                        ElementList = c.String(maxLength: 4000),
+                        LastCommand = c.String(maxLength: 4000),
+                        PrinterStatus = c.String(maxLength: 4000),
+                        FiscalReceiptNumber = c.String(maxLength: 4000),
+                        FiscalReceiptAmount = c.String(maxLength: 4000),
+                        FiscalReceiptDate = c.String(maxLength: 4000),
+                        FiscalReceiptTime = c.String(maxLength: 4000),
+                        ZRepNumber = c.String(maxLength: 4000),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Receipts", t => t.Id)
                 .Index(t => t.Id);
             
-            // OrderUID has no unique index, so one order can have several receipts.
+            // OrderId has no unique index, so one order can have several receipts.
             CreateTable(
                 "dbo.Receipts",
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        OrderUID = c.Guid(nullable: false),
-                        ReceiptType = c.Int(nullable: false),
+                        OrderId = c.Guid(nullable: false),
+                        OrderNumber = c.Int(nullable: false),
                     })
                 .PrimaryKey(t => t.Id);
             
