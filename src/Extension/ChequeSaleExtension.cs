@@ -14,14 +14,14 @@ namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Extension
         /// Метод расширения для проверки наличия налога.
         /// </summary>
         /// <param name="chequeSale">Элемент <see cref="ChequeSale"/></param>
-        /// <param name="_log">Лог файл.</param>
-        internal static void ThrowIfTaxIsMissing(this ChequeSale chequeSale, ILog _log)
+        /// <param name="log">Лог файл.</param>
+        internal static void ThrowIfTaxIsMissing(this ChequeSale chequeSale, ILog log)
         {
             // Both null and empty TaxId count as missing; the log entry is written before the
             // exception aborts the payment.
             if (string.IsNullOrEmpty(chequeSale.TaxId))
             {
-                PluginLog.DebugError(_log, $"Product \"{chequeSale.Name}\" has no tax assigned.");
+                PluginLog.DebugError(log, $"Product \"{chequeSale.Name}\" has no tax assigned.");
                 throw new PaymentActionFailedException(string.Format(Language.MissingTaxErrorTemplate, chequeSale.Name), false);
             }
         }
