@@ -50,7 +50,7 @@ namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Models.Xml.Responses
         {
             try
             {
-                var ns = (XNamespace) "http://schemas.xmlsoap.org/soap/envelope/";
+                XNamespace ns = "http://schemas.xmlsoap.org/soap/envelope/";
                 // Takes the first child of the SOAP Body. A missing Envelope or Body throws, and
                 // an empty Body throws from First.
                 var element = XDocument.Parse(soapXml).Element(ns + "Envelope").Element(ns + "Body").Elements().First();
