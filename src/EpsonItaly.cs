@@ -62,7 +62,7 @@ namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin
                     $"{Language.PluginFailedToStart} {GlobalConst.NamePlugin}",
                     GlobalConst.NamePlugin,
                     GlobalConst.TimeOutMessage);
-                PluginContext.Log.DebugError($"Plugin not started", exception);
+                PluginContext.Log.DebugError("Plugin not started", exception);
                 PluginContext.Shutdown();
             }
         }
