@@ -86,13 +86,13 @@ namespace Brarovo.Front.Api.EpsonItalyCashRegisterPlugin.Models.Xml.Request
     /// Both enums are written through GetEnumMemberValue, so the attribute text is the enum's
     /// mapped value rather than its member name.
     /// </summary>
-    internal PrinterCommandRequest PrintRecCash(RecCashType direction, PaymentTypeEnum from, string amount, string @operator = "1")
+    internal PrinterCommandRequest PrintRecCash(RecCashType direction, PaymentTypeEnum form, string amount, string @operator = "1")
     {
       Items.Add(new RecCash
       {
         Operator = @operator,
         Direction = direction.GetEnumMemberValue(),
-        Form = from.GetEnumMemberValue(),
+        Form = form.GetEnumMemberValue(),
         Amount = amount
 
       });
